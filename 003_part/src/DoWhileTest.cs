@@ -21,14 +21,14 @@ public class DoWhileTest
         {
 
             // Numbers share one line, each followed by two spaces.
-            System.Console.Write("{0}  ", a);
+            Console.Write("{0}  ", a);
             a++;
 
         }
         while (a <= 10);
 
         // Ends the line left open by Write.
-        System.Console.WriteLine();
+        Console.WriteLine();
 
     }
 }
