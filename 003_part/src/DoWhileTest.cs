@@ -8,7 +8,7 @@ public class DoWhileTest
         * WHILE and DO - WHILE Loops - Part III
         *****************************************************/
 
-        // 'do - while' is similar to similar to 'while' except
+        // 'do - while' is similar to 'while' except
         // the conditional test is made at the end of the loop!
         // In this way, even if conditional test is false,
         // the loop will still execute once because the
